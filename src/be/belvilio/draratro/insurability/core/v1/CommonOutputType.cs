@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using System.Xml;
 using javax.xml.bind.annotation;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using ikvm.@internal;
 using Object = java.lang.Object;
 using ObjectStreamException = java.io.ObjectStreamException;

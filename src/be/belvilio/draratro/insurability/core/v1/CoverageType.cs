@@ -6,7 +6,6 @@ using System.Xml;
 using javax.xml.bind.annotation;
 using javax.xml.bind.annotation.adapters;
 using IKVM.Attributes;
-using IKVM.Runtime;
 using ikvm.@internal;
 using Object = java.lang.Object;
 using ObjectStreamException = java.io.ObjectStreamException;

@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
             "nihii",
             "ssin",
             "cbe"})]
-public partial class IdType : be.belvilio.draratro.insurability.core.v1.AbstractIdType, java.io.Serializable {
+public partial class IdType : be.belvilio.draratro.insurability.core.v1.AbstractIdType, java.io.Serializable.__Interface {
     
     // Version marker for Java serialization. Objects serialized with one value can't be read back
     // into a class declaring a different one, so change it only when the field layout changes

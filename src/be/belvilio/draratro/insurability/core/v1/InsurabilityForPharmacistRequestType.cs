@@ -11,7 +11,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
             "date",
             "requestType",
             "careReceiver"})]
-public partial class InsurabilityForPharmacistRequestType : global::java.io.Serializable, global::System.Runtime.Serialization.ISerializable {
+public partial class InsurabilityForPharmacistRequestType : global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
     
     // Java serialization version marker. Keep it stable unless the field layout changes
     // incompatibly.

@@ -12,7 +12,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
             "careReceiver",
             "coverage",
             "verification"})]
-public partial class InsurabilityForPharmacistResponseType : global::java.io.Serializable, global::System.Runtime.Serialization.ISerializable {
+public partial class InsurabilityForPharmacistResponseType : global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
     
     // Java serialization version marker shared by the reply type. Keep it stable unless the field
     // layout changes incompatibly.

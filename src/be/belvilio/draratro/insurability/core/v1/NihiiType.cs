@@ -10,7 +10,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
     [javax.xml.bind.annotation.XmlType(name="NihiiType", propOrder= new string[] {
             "quality",
             "value"})]
-public partial class NihiiType : be.belvilio.draratro.insurability.core.v1.SelfRefType, java.io.Serializable {
+public partial class NihiiType : be.belvilio.draratro.insurability.core.v1.SelfRefType, java.io.Serializable.__Interface {
     
     // Java serialization version marker. Keep it stable unless the field layout changes
     // incompatibly.

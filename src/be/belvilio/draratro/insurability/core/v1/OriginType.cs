@@ -10,7 +10,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
     [javax.xml.bind.annotation.XmlType(name="OriginType", propOrder= new string[] {
             "_package",
             "careProvider"})]
-public partial class OriginType : global::java.io.Serializable, global::System.Runtime.Serialization.ISerializable {
+public partial class OriginType : global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable {
     
     // Java serialization version marker. Keep it stable unless the field layout changes
     // incompatibly.

@@ -9,7 +9,7 @@ namespace be.belvilio.draratro.insurability.core.v1 {
     [javax.xml.bind.annotation.XmlAccessorType(javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
     [javax.xml.bind.annotation.XmlType(name="PackageType", propOrder= new string[] {
             "license"})]
-public partial class PackageType : be.belvilio.draratro.insurability.core.v1.AbstractIdType, java.io.Serializable {
+public partial class PackageType : be.belvilio.draratro.insurability.core.v1.AbstractIdType, java.io.Serializable.__Interface {
     
     // Java serialization version marker. Keep it stable unless the field layout changes
     // incompatibly.

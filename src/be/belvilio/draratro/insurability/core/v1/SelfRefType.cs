@@ -10,7 +10,7 @@ namespace be.belvilio.draratro.insurability.core.v1
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(name="SelfRefType")]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[]{typeof(global::be.belvilio.draratro.insurability.core.v1.AbstractIdType), typeof(global::be.belvilio.draratro.insurability.core.v1.NihiiType)})]
-	public abstract class SelfRefType : global::java.lang.Object, global::java.io.Serializable.__Interface
+	public abstract class SelfRefType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -51,5 +51,23 @@ namespace be.belvilio.draratro.insurability.core.v1
 		}
 		
 		private const long serialVersionUID = 1L;
+
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			this.GetObjectData(info, context);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected SelfRefType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
+		}
 	}
 }

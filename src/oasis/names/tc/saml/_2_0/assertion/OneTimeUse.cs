@@ -1,19 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
-using IKVM.Runtime;
-using IKVM.Internal;
 
 using Element = org.w3c.dom.Element;
 using XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
-using XmlAccessorType = javax.xml.bind.annotation.XmlAccessorType;
-using XmlAnyAttribute = javax.xml.bind.annotation.XmlAnyAttribute;
-using XmlAttribute = javax.xml.bind.annotation.XmlAttribute;
-using XmlElement = javax.xml.bind.annotation.XmlElement;
-using XmlID = javax.xml.bind.annotation.XmlID;
-using XmlRootElement = javax.xml.bind.annotation.XmlRootElement;
-using XmlSchemaType = javax.xml.bind.annotation.XmlSchemaType;
-using XmlType = javax.xml.bind.annotation.XmlType;
 
 namespace oasis.names.tc.saml._2_0.assertion
 {

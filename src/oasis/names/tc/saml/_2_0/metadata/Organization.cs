@@ -6,7 +6,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "OrganizationType", PropOrder = new string[] { "extensions", "organizationNames", "organizationDisplayNames", "organizationURLs" })]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "Organization")]
-	public class Organization : java.lang.Object, java.io.Serializable
+	public class Organization : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		

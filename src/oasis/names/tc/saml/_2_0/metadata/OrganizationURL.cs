@@ -6,7 +6,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "localizedURIType", PropOrder = new string[] { "value" })]
 	[global::javax.xml.bind.annotation.XmlRootElement(Name = "OrganizationURL")]
-	public class OrganizationURL : java.lang.Object, java.io.Serializable
+	public class OrganizationURL : java.lang.Object, java.io.Serializable.__Interface
 	{
 		private const long serialVersionUID = 1L;
 		

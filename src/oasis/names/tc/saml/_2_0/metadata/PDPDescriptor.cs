@@ -10,6 +10,15 @@ namespace oasis.names.tc.saml._2_0.metadata
 	{
 		private const long serialVersionUID = 1L;
 		
+		public PDPDescriptor()
+		{
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected PDPDescriptor(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+		
 		[global::javax.xml.bind.annotation.XmlElement(Name = "AuthzService", Required = true)]
 		protected internal global::java.util.List authzServices;
 		[global::javax.xml.bind.annotation.XmlElement(Name = "AssertionIDRequestService")]

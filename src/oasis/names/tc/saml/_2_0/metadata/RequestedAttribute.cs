@@ -10,6 +10,15 @@ namespace oasis.names.tc.saml._2_0.metadata
 	{
 		private const long serialVersionUID = 1L;
 		
+		public RequestedAttribute()
+		{
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected RequestedAttribute(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+		
 		/// <summary>
 		/// Boxed Boolean so an absent attribute stays null and is not written, distinct from an
 		/// explicit false.

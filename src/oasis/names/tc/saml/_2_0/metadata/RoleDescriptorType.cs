@@ -6,7 +6,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.FIELD)]
 	[global::javax.xml.bind.annotation.XmlType(Name = "RoleDescriptorType", PropOrder = new string[] { "signature", "extensions", "keyDescriptors", "organization", "contactPersons" })]
 	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(global::oasis.names.tc.saml._2_0.metadata.PDPDescriptor), typeof(global::oasis.names.tc.saml._2_0.metadata.AttributeAuthorityDescriptor), typeof(global::oasis.names.tc.saml._2_0.metadata.AuthnAuthorityDescriptor), typeof(global::oasis.names.tc.saml._2_0.metadata.SSODescriptorType) })]
-	public abstract class RoleDescriptorType : java.lang.Object, java.io.Serializable
+	public abstract class RoleDescriptorType : java.lang.Object, java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
 		private const long serialVersionUID = 1L;
 		
@@ -24,14 +24,14 @@ namespace oasis.names.tc.saml._2_0.metadata
 		// CollapsedStringAdapter trims and collapses whitespace on read; XmlID makes this value a
 		// target for IDREF lookups within the document.
 		[global::javax.xml.bind.annotation.XmlAttribute(Name = "ID")]
-		[global::javax.xml.bind.annotation.XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(global::javax.xml.bind.annotation.adapters.CollapsedStringAdapter))]
 		[global::javax.xml.bind.annotation.XmlID()]
 		[global::javax.xml.bind.annotation.XmlSchemaType(Name = "ID")]
 		protected internal string id;
 		// Adapter1 converts between the xs:dateTime text and a Joda DateTime; null leaves the
 		// attribute out.
 		[global::javax.xml.bind.annotation.XmlAttribute(Name = "validUntil")]
-		[global::javax.xml.bind.annotation.XmlJavaTypeAdapter(typeof(global::org.w3._2001.xmlschema.Adapter1))]
+		[global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapter(typeof(global::org.w3._2001.xmlschema.Adapter1))]
 		[global::javax.xml.bind.annotation.XmlSchemaType(Name = "dateTime")]
 		protected internal global::org.joda.time.DateTime validUntil;
 		[global::javax.xml.bind.annotation.XmlAttribute(Name = "cacheDuration")]
@@ -158,6 +158,24 @@ namespace oasis.names.tc.saml._2_0.metadata
 		public virtual global::java.util.Map getOtherAttributes()
 		{
 			return otherAttributes;
+		}
+
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+		
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			this.GetObjectData(info, context);
+		}
+		
+		[global::IKVM.Attributes.HideFromJava]
+		protected RoleDescriptorType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

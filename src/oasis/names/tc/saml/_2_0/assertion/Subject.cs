@@ -1,0 +1,38 @@
+namespace oasis.names.tc.saml._2_0.assertion
+{
+    /// <summary>
+    /// The SAML subject a query asks about.
+    /// </summary>
+    [global::System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlType(name = "SubjectType")]
+    [global::javax.xml.bind.annotation.XmlRootElement(name = "Subject")]
+    [global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+    public class Subject : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+    {
+        private const long serialVersionUID = 1L;
+
+        public Subject()
+        {
+        }
+
+        [global::System.Security.SecurityCritical]
+        [global::IKVM.Attributes.HideFromJava]
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.writeObject(this, info);
+        }
+
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            this.GetObjectData(info, context);
+        }
+
+        // Restores the fields of the whole class chain, those of subclasses included.
+        [global::IKVM.Attributes.HideFromJava]
+        protected Subject(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            global::ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}
