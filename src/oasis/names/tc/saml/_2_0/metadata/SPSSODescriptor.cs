@@ -88,8 +88,8 @@ namespace oasis.names.tc.saml._2_0.metadata
             wantAssertionsSigned = value;
         }
         
-        // .NET serialization constructor. It only passes through to the base, so fields declared
-        // here are not restored by it.
+        // .NET serialization constructor. It only passes through to the base, whose reader also
+        // restores the fields declared here.
         [global::IKVM.Attributes.HideFromJava]
         protected SPSSODescriptor(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context)

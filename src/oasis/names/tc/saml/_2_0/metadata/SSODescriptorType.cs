@@ -96,8 +96,8 @@ namespace oasis.names.tc.saml._2_0.metadata
             return nameIDFormats;
         }
         
-        // Serialization constructor that delegates entirely to the base; the list fields declared
-        // here are not restored by it.
+        // Serialization constructor that delegates entirely to the base, whose reader also
+        // restores the list fields declared here.
         [global::IKVM.Attributes.HideFromJava]
         protected SSODescriptorType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context)

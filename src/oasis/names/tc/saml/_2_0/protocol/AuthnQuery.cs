@@ -51,8 +51,8 @@ namespace oasis.names.tc.saml._2_0.protocol
             sessionIndex = value;
         }
         
-        // Serialization constructor that delegates to the base only, so requestedAuthnContext and
-        // sessionIndex are not restored by it.
+        // Serialization constructor that delegates to the base, whose reader also restores
+        // requestedAuthnContext and sessionIndex.
         [global::IKVM.Attributes.HideFromJava]
         protected AuthnQuery(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                 base(info, context)
