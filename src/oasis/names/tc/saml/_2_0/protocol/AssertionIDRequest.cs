@@ -15,8 +15,8 @@ namespace oasis.names.tc.saml._2_0.protocol
         private const long serialVersionUID = 1L;
         
         // CollapsedStringAdapter trims leading and trailing whitespace and collapses inner runs to
-        // one space. So "  a  b " becomes "a b" on both read and write. The values are typed as
-        // NCName.
+        // one space when reading, so "  a  b " is read as "a b"; writing leaves the text as it is.
+        // The values are typed as NCName.
         [global::IKVM.Attributes.SignatureAttribute("Ljava/util/List<Ljava/lang/String;>;")]
         [global::javax.xml.bind.annotation.XmlElementAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "AssertionIDRef", "namespace", "urn:oasis:names:tc:SAML:2.0:assertion", "required", true })]
         [global::javax.xml.bind.annotation.adapters.XmlJavaTypeAdapterAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/adapters/XmlJavaTypeAdapter;", "value", new object[] { (byte)99, "Ljavax/xml/bind/annotation/adapters/CollapsedStringAdapter, IKVM/OpenJDK/XML/Bind, Version=7/4/5256/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;" } })]
