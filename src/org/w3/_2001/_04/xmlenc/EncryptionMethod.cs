@@ -46,15 +46,15 @@ namespace org.w3._2001._04.xmlenc {
 
         public virtual string getAlgorithm() { return this.algorithm; }
 
-        public virtual void setAlgorithm(string obj) { this.algorithm = obj; }
+        public virtual void setAlgorithm(string value) { this.algorithm = value; }
 
         [global::System.Security.SecurityCritical]
         [HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { Serialization.writeObject(this, p0); }
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { Serialization.writeObject(this, info); }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { this.GetObjectData(p0, p1); }
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { this.GetObjectData(info, context); }
 
         [HideFromJava]
-        protected EncryptionMethod(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { Serialization.readObject(this, p0); }
+        protected EncryptionMethod(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { Serialization.readObject(this, info); }
     }
 }

@@ -73,9 +73,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // serialization of the same type.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // The explicit interface method forwards to the protected virtual method, so subclasses
@@ -88,9 +88,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // Must stay paired with GetObjectData: readObject reads back what writeObject wrote, in
         // the same field order.
         [HideFromJava]
-        protected CareProviderType(SerializationInfo o, StreamingContext p)
+        protected CareProviderType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

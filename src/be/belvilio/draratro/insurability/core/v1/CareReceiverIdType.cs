@@ -71,9 +71,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // layout is tied to serialVersionUID.
         [System.Security.SecurityCritical]
         [HideFromJava]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // Forwards so that overrides of the protected method are honoured.
@@ -84,9 +84,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 
         // Restores the fields written by GetObjectData; both sides must change together.
         [HideFromJava]
-        protected CareReceiverIdType(SerializationInfo o, StreamingContext p)
+        protected CareReceiverIdType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -146,9 +146,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // be serializable for this to succeed.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -158,9 +158,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 
         // Deserialization counterpart; it reads fields in the order GetObjectData wrote them.
         [HideFromJava]
-        protected CareReceiverType(SerializationInfo o, StreamingContext p)
+        protected CareReceiverType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -59,9 +59,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // serialized along with this one.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // Forwarding keeps overrides in subclasses effective.
@@ -72,9 +72,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 
         // Reads back the state written by GetObjectData.
         [HideFromJava]
-        protected CommonInputType(SerializationInfo o, StreamingContext p)
+        protected CommonInputType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

@@ -58,18 +58,18 @@ namespace be.belvilio.draratro.insurability.core.v1
         // The deserialization constructor must read exactly the fields GetObjectData writes; keep
         // the two in step.
         [HideFromJava]
-        protected CommonOutputType(SerializationInfo o, StreamingContext p)
+        protected CommonOutputType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
 
         // Serialization goes through the Java bridge, so the layout is governed by
         // serialVersionUID.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // Explicit implementation forwards to the overridable method.

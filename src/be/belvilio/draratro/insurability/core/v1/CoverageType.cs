@@ -78,9 +78,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // Serializes the date and the nested period and entitlement through the Java bridge.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // Forwarding lets subclasses override serialization.
@@ -91,9 +91,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 
         // Restores fields in the order GetObjectData wrote them.
         [HideFromJava]
-        protected CoverageType(SerializationInfo o, StreamingContext p)
+        protected CoverageType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

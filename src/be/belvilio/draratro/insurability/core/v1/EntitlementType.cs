@@ -73,9 +73,9 @@ namespace be.belvilio.draratro.insurability.core.v1
         // Serializes through the Java bridge; ThirdParytPayerRegimeType must be serializable too.
         [HideFromJava]
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo o, StreamingContext p)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            Serialization.writeObject(this, o);
+            Serialization.writeObject(this, info);
         }
 
         // Forwards to the protected virtual method.
@@ -86,9 +86,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 
         // Reads back the fields written by GetObjectData, in the same order.
         [HideFromJava]
-        protected EntitlementType(SerializationInfo o, StreamingContext p)
+        protected EntitlementType(SerializationInfo info, StreamingContext context)
         {
-            Serialization.readObject(this, o);
+            Serialization.readObject(this, info);
         }
     }
 }

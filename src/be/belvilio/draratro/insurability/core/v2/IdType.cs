@@ -66,10 +66,10 @@ namespace be.belvilio.draratro.insurability.core.v2
 
         // Wraps the instance in the IKVM struct so it can be passed where a java.io.Serializable
         // is expected. No copy is made.
-        public static implicit operator java.io.Serializable(IdType o)
+        public static implicit operator java.io.Serializable(IdType idType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = idType;
             return ser;
         }
         

@@ -68,22 +68,22 @@ namespace be.belvilio.draratro.insurability.core.v2
             careReceiver = value;
         }
 
-        public static implicit operator java.io.Serializable(InsurabilityForPharmacistRequestType o)
+        public static implicit operator java.io.Serializable(InsurabilityForPharmacistRequestType insurabilityForPharmacistRequestType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = insurabilityForPharmacistRequestType;
             return ser;
         }
 
         // Delegates to IKVM so .NET serialization writes the same field set as Java serialization.
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo arg0, StreamingContext arg1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject(this, arg0);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Restores the fields through IKVM's Java serialization bridge, which mirrors the

@@ -82,22 +82,22 @@ namespace be.belvilio.draratro.insurability.core.v2
             verification = value;
         }
 
-        public static implicit operator java.io.Serializable(InsurabilityForPharmacistResponseType o)
+        public static implicit operator java.io.Serializable(InsurabilityForPharmacistResponseType insurabilityForPharmacistResponseType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = insurabilityForPharmacistResponseType;
             return ser;
         }
 
         // Writes through IKVM so the .NET and Java serialized forms hold the same fields.
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo arg0, StreamingContext arg1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject(this, arg0);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Reads fields written by the matching GetObjectData, and nothing else.

@@ -50,22 +50,22 @@ namespace be.belvilio.draratro.insurability.core.v2
             password = value;
         }
 
-        public static implicit operator java.io.Serializable(LicenseType o)
+        public static implicit operator java.io.Serializable(LicenseType licenseType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = licenseType;
             return ser;
         }
 
         // Serializing this object includes the password field through IKVM's writeObject.
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo arg0, StreamingContext arg1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject(this, arg0);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Restores username and password from the serialized stream.

@@ -52,10 +52,10 @@ namespace be.belvilio.draratro.insurability.core.v2
             this.value = value;
         }
 
-        public static implicit operator java.io.Serializable(NihiiType o)
+        public static implicit operator java.io.Serializable(NihiiType nihiiType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = nihiiType;
             return ser;
         }
         

@@ -50,21 +50,21 @@ namespace be.belvilio.draratro.insurability.core.v2
             careProvider = value;
         }
 
-        public static implicit operator java.io.Serializable(OriginType o)
+        public static implicit operator java.io.Serializable(OriginType originType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = originType;
             return ser;
         }
 
         [System.Security.SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo arg0, StreamingContext arg1)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject(this, arg0);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Restores _package and careProvider through IKVM, to match the writeObject call.

@@ -35,10 +35,10 @@ namespace be.belvilio.draratro.insurability.core.v2
             license = value;
         }
 
-        public static implicit operator java.io.Serializable(PackageType o)
+        public static implicit operator java.io.Serializable(PackageType packageType)
         {
             java.io.Serializable ser;
-            ser.__n419d09ce27d40ccf8a2fb2a7 = o;
+            ser.__n419d09ce27d40ccf8a2fb2a7 = packageType;
             return ser;
         }
         

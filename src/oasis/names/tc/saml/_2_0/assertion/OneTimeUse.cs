@@ -38,9 +38,9 @@ namespace oasis.names.tc.saml._2_0.assertion
 		// This operator lets the class be used where the Java Serializable interface type is
 		// expected on the .NET side. HideFromJava keeps it out of the Java view of the class.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.assertion.OneTimeUse f)
+		public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.assertion.OneTimeUse oneTimeUse)
 		{
-			return global::java.io.Serializable.Cast(f);
+			return global::java.io.Serializable.Cast(oneTimeUse);
 		}
 		
 		// This constructor is for .NET binary deserialisation and passes the data on to the base

@@ -69,9 +69,9 @@ namespace oasis.names.tc.saml._2_0.metadata
             ikvm.@internal.Serialization.writeObject(this, info);
         }
         
-        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo p0, System.Runtime.Serialization.StreamingContext p1)
+        void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
         
         [HideFromJava()]

@@ -82,8 +82,8 @@ namespace oasis.names.tc.saml._2_0.metadata
 
 		// Serialization constructor; all state is restored by the base type.
 		[global::IKVM.Attributes.HideFromJava]
-		protected AuthnAuthorityDescriptor(global::System.Runtime.Serialization.SerializationInfo g, global::System.Runtime.Serialization.StreamingContext j)
-			: base(g, j)
+		protected AuthnAuthorityDescriptor(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

@@ -140,9 +140,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		// rules apply to every field.
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo g, global::System.Runtime.Serialization.StreamingContext j)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, g);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -153,9 +153,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		// Mirror of GetObjectData; the reader fills fields, so no constructor body runs and
 		// otherAttributes comes only from the stream.
 		[global::IKVM.Attributes.HideFromJava]
-		protected ContactPerson(global::System.Runtime.Serialization.SerializationInfo g, global::System.Runtime.Serialization.StreamingContext j)
+		protected ContactPerson(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, g);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -99,9 +99,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo g, global::System.Runtime.Serialization.StreamingContext j)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, g);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -112,9 +112,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		// Serialization constructor; fields, including otherAttributes, come only from the stream
 		// because the field initializer constructor is skipped.
 		[global::IKVM.Attributes.HideFromJava]
-		protected EndpointType(global::System.Runtime.Serialization.SerializationInfo g, global::System.Runtime.Serialization.StreamingContext j)
+		protected EndpointType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, g);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -124,8 +124,8 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 	
 	
 	[global::IKVM.Attributes.HideFromJava]
-	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.IDPSSODescriptor __obj){
-		return global::java.io.Serializable.Cast(__obj);
+	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.IDPSSODescriptor idpssoDescriptor){
+		return global::java.io.Serializable.Cast(idpssoDescriptor);
 	}
 	
 	

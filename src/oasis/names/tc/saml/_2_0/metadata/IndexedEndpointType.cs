@@ -45,8 +45,8 @@ public class IndexedEndpointType : EndpointType, global::java.io.Serializable.__
 	
 	
 	[global::IKVM.Attributes.HideFromJava]
-	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.IndexedEndpointType __obj){
-		return global::java.io.Serializable.Cast(__obj);
+	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.IndexedEndpointType indexedEndpointType){
+		return global::java.io.Serializable.Cast(indexedEndpointType);
 	}
 	
 	

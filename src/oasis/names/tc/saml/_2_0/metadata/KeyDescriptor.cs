@@ -65,8 +65,8 @@ public class KeyDescriptor : global::java.lang.Object, global::java.io.Serializa
 	
 	
 	[global::IKVM.Attributes.HideFromJava]
-	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.KeyDescriptor __obj){
-		return global::java.io.Serializable.Cast(__obj);
+	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.KeyDescriptor keyDescriptor){
+		return global::java.io.Serializable.Cast(keyDescriptor);
 	}
 	
 	
@@ -78,8 +78,8 @@ public class KeyDescriptor : global::java.lang.Object, global::java.io.Serializa
 	protected virtual void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context){
 		global::ikvm.@internal.Serialization.writeObject(this, info);
 	}
-	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-		GetObjectData(p0, p1);
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+		GetObjectData(info, context);
 	}
 	
 	

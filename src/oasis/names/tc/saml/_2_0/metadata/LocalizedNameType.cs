@@ -44,8 +44,8 @@ public class LocalizedNameType : global::java.lang.Object, global::java.io.Seria
 	
 	
 	[global::IKVM.Attributes.HideFromJava]
-	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.LocalizedNameType __obj){
-		return global::java.io.Serializable.Cast(__obj);
+	public static implicit operator global::java.io.Serializable(global::oasis.names.tc.saml._2_0.metadata.LocalizedNameType localizedNameType){
+		return global::java.io.Serializable.Cast(localizedNameType);
 	}
 	
 	
@@ -56,8 +56,8 @@ public class LocalizedNameType : global::java.lang.Object, global::java.io.Seria
 	protected virtual void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context){
 		global::ikvm.@internal.Serialization.writeObject(this, info);
 	}
-	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-		GetObjectData(p0, p1);
+	void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+		GetObjectData(info, context);
 	}
 	
 	

@@ -347,9 +347,9 @@ namespace oasis.names.tc.saml._2_0.protocol
 		// interface. It is hidden from Java code, where the type already implements that
 		// interface.
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(global::oasis.names.tc.saml._2_0.protocol.RequestAbstractType r)
+		public static implicit operator java.io.Serializable(global::oasis.names.tc.saml._2_0.protocol.RequestAbstractType requestAbstractType)
 		{
-			return java.io.Serializable.Cast(r);
+			return java.io.Serializable.Cast(requestAbstractType);
 		}
 
 		// .NET serialization is routed through the IKVM bridge, so the fields are stored the way

@@ -71,19 +71,19 @@ namespace oasis.names.tc.saml._2_0.protocol {
 
         public virtual oasis.names.tc.saml._2_0.assertion.NameIDType getIssuer() { return this.issuer; }
 
-        public virtual void setIssuer(oasis.names.tc.saml._2_0.assertion.NameIDType obj) { this.issuer = obj; }
+        public virtual void setIssuer(oasis.names.tc.saml._2_0.assertion.NameIDType value) { this.issuer = value; }
 
         public virtual global::org.w3._2000._09.xmldsig.Signature getSignature() { return this.signature; }
 
-        public virtual void setSignature(global::org.w3._2000._09.xmldsig.Signature obj) { this.signature = obj; }
+        public virtual void setSignature(global::org.w3._2000._09.xmldsig.Signature value) { this.signature = value; }
 
         public virtual oasis.names.tc.saml._2_0.protocol.Extensions getExtensions() { return this.extensions; }
 
-        public virtual void setExtensions(oasis.names.tc.saml._2_0.protocol.Extensions obj) { this.extensions = obj; }
+        public virtual void setExtensions(oasis.names.tc.saml._2_0.protocol.Extensions value) { this.extensions = value; }
 
         public virtual oasis.names.tc.saml._2_0.protocol.Status getStatus() { return this.status; }
 
-        public virtual void setStatus(oasis.names.tc.saml._2_0.protocol.Status obj) { this.status = obj; }
+        public virtual void setStatus(oasis.names.tc.saml._2_0.protocol.Status value) { this.status = value; }
 
         public virtual string getID() { return this.id; }
 
@@ -91,38 +91,38 @@ namespace oasis.names.tc.saml._2_0.protocol {
 
         public virtual string getInResponseTo() { return this.inResponseTo; }
 
-        public virtual void setInResponseTo(string obj) { this.inResponseTo = obj; }
+        public virtual void setInResponseTo(string value) { this.inResponseTo = value; }
 
         public virtual string getVersion() { return this.version; }
 
-        public virtual void setVersion(string obj) { this.version = obj; }
+        public virtual void setVersion(string value) { this.version = value; }
 
         public virtual global::org.joda.time.DateTime getIssueInstant() { return this.issueInstant; }
 
-        public virtual void setIssueInstant(global::org.joda.time.DateTime obj) { this.issueInstant = obj; }
+        public virtual void setIssueInstant(global::org.joda.time.DateTime value) { this.issueInstant = value; }
 
         public virtual string getDestination() { return this.destination; }
 
-        public virtual void setDestination(string obj) { this.destination = obj; }
+        public virtual void setDestination(string value) { this.destination = value; }
 
         public virtual string getConsent() { return this.consent; }
 
-        public virtual void setConsent(string obj) { this.consent = obj; }
+        public virtual void setConsent(string value) { this.consent = value; }
 
         // Hands .NET serialization to the Java-style field writer, so all bound fields travel
         // together. Subclasses override this virtual method rather than reimplementing the
         // interface.
         [global::System.Security.SecurityCritical]
         [HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { Serialization.writeObject(this, p0); }
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { Serialization.writeObject(this, info); }
 
         // Explicit interface entry point; it only forwards to the virtual method so an override in
         // a subclass is honoured.
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { this.GetObjectData(p0, p1); }
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { this.GetObjectData(info, context); }
 
         // Deserialization constructor paired with GetObjectData; fields are restored by the
         // Java-style reader, not by the public constructor.
         [HideFromJava]
-        protected StatusResponseType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) { Serialization.readObject(this, p0); }
+        protected StatusResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) { Serialization.readObject(this, info); }
     }
 }

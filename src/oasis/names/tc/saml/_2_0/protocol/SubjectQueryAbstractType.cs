@@ -21,11 +21,11 @@ namespace oasis.names.tc.saml._2_0.protocol {
 
         public virtual oasis.names.tc.saml._2_0.assertion.Subject getSubject() { return this.subject; }
 
-        public virtual void setSubject(oasis.names.tc.saml._2_0.assertion.Subject obj) { this.subject = obj; }
+        public virtual void setSubject(oasis.names.tc.saml._2_0.assertion.Subject value) { this.subject = value; }
 
         // Passes the serialization data up so RequestAbstractType restores all fields, including
         // subject.
         [HideFromJava]
-        protected SubjectQueryAbstractType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) : base(p0, p1) { }
+        protected SubjectQueryAbstractType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
     }
 }
