@@ -58,11 +58,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 		})]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-		private SexType(string text, int i, string text2) : base(text, i)
+		private SexType(string name, int ordinal, string value) : base(name, ordinal)
 		{
-			global::be.belvilio.draratro.insurability.core.v1.SexType sexType = this;
-			this.xmlValue = text2;
-			GC.KeepAlive(this);
+			this.xmlValue = value;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(31)]
@@ -94,8 +92,7 @@ namespace be.belvilio.draratro.insurability.core.v1
 			// Matches on the XML literal, which is case-sensitive, so "Male" or "MALE" does not
 			// match. A null or unknown input throws IllegalArgumentException carrying the input.
 			global::be.belvilio.draratro.insurability.core.v1.SexType[] array = global::be.belvilio.draratro.insurability.core.v1.SexType.values();
-			int num = array.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < array.Length; i++)
 			{
 				global::be.belvilio.draratro.insurability.core.v1.SexType sexType = array[i];
 				if (global::java.lang.String.instancehelper_equals(sexType.xmlValue, v))

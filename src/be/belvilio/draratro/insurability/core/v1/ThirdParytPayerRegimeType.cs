@@ -62,11 +62,9 @@ namespace be.belvilio.draratro.insurability.core.v1
 			106,
 			103
 		})]
-		private ThirdParytPayerRegimeType(string text, int i, string text2) : base(text, i)
+		private ThirdParytPayerRegimeType(string name, int ordinal, string value) : base(name, ordinal)
 		{
-			global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType thirdParytPayerRegimeType = this;
-			this.xmlValue = text2;
-			GC.KeepAlive(this);
+			this.xmlValue = value;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(32)]
@@ -99,8 +97,7 @@ namespace be.belvilio.draratro.insurability.core.v1
 			// "elevated" yields ELEVATED. Any other text, including null or a different letter
 			// case, ends in IllegalArgumentException.
 			global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType[] array = global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType.values();
-			int num = array.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < array.Length; i++)
 			{
 				global::be.belvilio.draratro.insurability.core.v1.ThirdParytPayerRegimeType thirdParytPayerRegimeType = array[i];
 				if (global::java.lang.String.instancehelper_equals(thirdParytPayerRegimeType.xmlValue, v))

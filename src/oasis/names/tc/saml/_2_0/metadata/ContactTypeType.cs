@@ -49,11 +49,10 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 0, 106, 103 })]
-		private ContactTypeType(global::System.String enum_0_name, int enum_1_ordinal, global::System.String value_0)
-			: base(enum_0_name, enum_1_ordinal)
+		private ContactTypeType(global::System.String name, int ordinal, global::System.String value)
+			: base(name, ordinal)
 		{
-			this.enumValue = value_0;
-			global::System.GC.KeepAlive(this);
+			this.enumValue = value;
 		}
 
 		// Matches the Java constant name such as "SUPPORT", not the XML text "support"; an unknown
@@ -62,7 +61,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(34)]
 		public static global::oasis.names.tc.saml._2_0.metadata.ContactTypeType valueOf(global::System.String name)
 		{
-			return (global::oasis.names.tc.saml._2_0.metadata.ContactTypeType)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.metadata.ContactTypeType>.Value, name);
+			return (global::oasis.names.tc.saml._2_0.metadata.ContactTypeType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.metadata.ContactTypeType>.Value, name);
 		}
 
 		public global::System.String value()
@@ -78,19 +77,17 @@ namespace oasis.names.tc.saml._2_0.metadata
 		{
 			// Uses the cloned array from values, so each call pays one five-element copy.
 			global::oasis.names.tc.saml._2_0.metadata.ContactTypeType[] array = global::oasis.names.tc.saml._2_0.metadata.ContactTypeType.values();
-			int num = array.Length;
-			for (int i = 0; i < num; i++)
+			for (int i = 0; i < array.Length; i++)
 			{
 				global::oasis.names.tc.saml._2_0.metadata.ContactTypeType contactTypeType = array[i];
-				if (global::java.lang.String.instancehelper_equals(contactTypeType.enumValue, (global::System.Object)v))
+				if (global::java.lang.String.instancehelper_equals(contactTypeType.enumValue, v))
 				{
 					return contactTypeType;
 				}
 			}
 			// Any unmatched input, including null, throws with the input as the message rather
 			// than returning a default.
-			global::System.String localValue = v;
-			throw new global::java.lang.IllegalArgumentException(localValue);
+			throw new global::java.lang.IllegalArgumentException(v);
 		}
 
 		// Builds the constants with ordinals 0 to 4 in declaration order; the array below must

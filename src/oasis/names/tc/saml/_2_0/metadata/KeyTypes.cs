@@ -45,13 +45,12 @@ public sealed class KeyTypes : global::java.lang.Enum
 	[global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
 	[global::IKVM.Attributes.LineNumberTable(new byte[]{
 159, 183, 106, 103})]
-	private KeyTypes(string __unnamed0, int __unnamed1, string p)
-	 : base(__unnamed0, __unnamed1)
+	private KeyTypes(string name, int ordinal, string value)
+	 : base(name, ordinal)
 	{
 		// keyValue is the lowercase XML form, for example "signing", while the Enum name is
 		// "SIGNING".
-		this.keyValue = p;
-		global::System.GC.KeepAlive(this);
+		this.keyValue = value;
 	}
 	
 	
@@ -59,7 +58,7 @@ public sealed class KeyTypes : global::java.lang.Enum
 	[global::IKVM.Attributes.LineNumberTable(31)]
 	public static global::oasis.names.tc.saml._2_0.metadata.KeyTypes valueOf(string name){
 		// Looks up by constant name such as "SIGNING"; use fromValue for the XML text.
-		return (global::oasis.names.tc.saml._2_0.metadata.KeyTypes)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.metadata.KeyTypes>.Value, name);
+		return (global::oasis.names.tc.saml._2_0.metadata.KeyTypes)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.metadata.KeyTypes>.Value, name);
 	}
 	
 	public string value(){
@@ -77,7 +76,7 @@ public sealed class KeyTypes : global::java.lang.Enum
 			global::oasis.names.tc.saml._2_0.metadata.KeyTypes candidate = all[i];
 			// Calling it on the candidate's keyValue, never null, means a null v gives no match
 			// rather than a NullReferenceException.
-			if (candidate.keyValue.Equals((object)v)) {
+			if (candidate.keyValue.Equals(v)) {
 				return candidate;
 			}
 		}

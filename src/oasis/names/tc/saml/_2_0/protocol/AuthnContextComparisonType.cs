@@ -68,8 +68,8 @@ namespace oasis.names.tc.saml._2_0.protocol
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;)V")]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 189, 106, 103 })]
-        private AuthnContextComparisonType(string @__name, int @__ordinal, string value) : 
-                base(@__name, @__ordinal)
+        private AuthnContextComparisonType(string name, int ordinal, string value) : 
+                base(name, ordinal)
         {
             this.xmlValue = value;
         }
@@ -80,7 +80,7 @@ namespace oasis.names.tc.saml._2_0.protocol
         [global::IKVM.Attributes.LineNumberTableAttribute(33)]
         public static AuthnContextComparisonType valueOf(string name)
         {
-            return ((AuthnContextComparisonType)(object)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AuthnContextComparisonType>.Value, name));
+            return ((AuthnContextComparisonType)global::java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AuthnContextComparisonType>.Value, name));
         }
         
         public string value()
@@ -95,15 +95,14 @@ namespace oasis.names.tc.saml._2_0.protocol
         public static AuthnContextComparisonType fromValue(string v)
         {
             AuthnContextComparisonType[] arr = values();
-            int len0 = arr.Length;
-            for (int i0 = 0; i0 < len0; i0++)
+            for (int i = 0; i < arr.Length; i++)
             {
-                AuthnContextComparisonType c = arr[i0];
+                AuthnContextComparisonType candidate = arr[i];
                 // Called on xmlValue, which is never null, so a null v just fails to match and
                 // ends up in the exception rather than a null dereference.
-                if (((string)c.xmlValue).Equals(v))
+                if (candidate.xmlValue.Equals(v))
                 {
-                    return c;
+                    return candidate;
                 }
             }
             // An unknown token throws IllegalArgumentException carrying the rejected text; there
