@@ -75,8 +75,8 @@ namespace Security.Tests
             Assert.Equal(new DateTime("2026-12-13T10:15:30.250-05:00"), read);
             Assert.Equal("2026-12-13T10:15:30.250-05:00", adapter.marshal(read));
             javax.xml.bind.annotation.adapters.XmlAdapter asRuntimeSeesIt = adapter;
-            Assert.Equal(new DateTime("2026-12-13T10:15:30Z"), asRuntimeSeesIt.unmarshal((object)"2026-12-13T10:15:30Z"));
-            Assert.Equal("2026-12-13T10:15:30.000Z", asRuntimeSeesIt.marshal((object)new DateTime("2026-12-13T10:15:30Z")));
+            Assert.Equal(new DateTime("2026-12-13T10:15:30Z"), asRuntimeSeesIt.unmarshal("2026-12-13T10:15:30Z"));
+            Assert.Equal("2026-12-13T10:15:30.000Z", asRuntimeSeesIt.marshal(new DateTime("2026-12-13T10:15:30Z")));
         }
 
         // A DOM element as a caller would hand one to ArtifactResponse.setAny.

@@ -270,7 +270,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 			// The declared type is the class that NameID is declared with, whatever runtime
 			// subtype is passed. A null scope makes this a global element, and the value is not
 			// checked for null here.
-			return new JAXBElement(_NameID_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.NameIDType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_NameID_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.NameIDType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(235)]
@@ -283,7 +283,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createEncryptedID(global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType value)
 		{
-			return new JAXBElement(_EncryptedID_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_EncryptedID_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(244)]
@@ -298,7 +298,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		{
 			// Issuer reuses NameIDType. It differs from NameID only in the QName, so the same
 			// object serialises under whichever wrapper is chosen.
-			return new JAXBElement(_Issuer_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.NameIDType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_Issuer_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.NameIDType>.Value, null, value);
 		}
 		
 		/// <summary>
@@ -316,7 +316,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createAssertionIDRef(string value)
 		{
-			return new JAXBElement(_AssertionIDRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_AssertionIDRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(263)]
@@ -328,7 +328,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createAssertionURIRef(string value)
 		{
-			return new JAXBElement(_AssertionURIRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_AssertionURIRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(272)]
@@ -341,7 +341,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createSubjectConfirmationData(global::oasis.names.tc.saml._2_0.assertion.SubjectConfirmationDataType value)
 		{
-			return new JAXBElement(_SubjectConfirmationData_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.SubjectConfirmationDataType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_SubjectConfirmationData_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.SubjectConfirmationDataType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(281)]
@@ -357,7 +357,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 			// Pass a concrete condition such as OneTimeUse or ProxyRestriction. The element keeps
 			// the name Condition, so a reader relies on the xsi:type of the subtype to tell which
 			// one it is.
-			return new JAXBElement(_Condition_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.ConditionAbstractType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_Condition_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.ConditionAbstractType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(290)]
@@ -371,7 +371,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		{
 			// Audience carries its string unchanged, with no adapter, so any whitespace in the
 			// value is written out as given.
-			return new JAXBElement(_Audience_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_Audience_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(299)]
@@ -386,7 +386,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		{
 			// EncryptedElementType is shared by EncryptedID, EncryptedAssertion and
 			// EncryptedAttribute. Only the chosen QName sets which of these elements is produced.
-			return new JAXBElement(_EncryptedAssertion_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_EncryptedAssertion_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(308)]
@@ -399,7 +399,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createStatement(global::oasis.names.tc.saml._2_0.assertion.StatementAbstractType value)
 		{
-			return new JAXBElement(_Statement_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.StatementAbstractType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_Statement_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.StatementAbstractType>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(317)]
@@ -411,7 +411,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createAuthnContextClassRef(string value)
 		{
-			return new JAXBElement(_AuthnContextClassRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_AuthnContextClassRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(326)]
@@ -423,7 +423,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createAuthnContextDeclRef(string value)
 		{
-			return new JAXBElement(_AuthnContextDeclRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_AuthnContextDeclRef_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(335)]
@@ -437,7 +437,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		{
 			// The declared type is Object, so any value is accepted at compile time. Whether it
 			// can be marshalled depends on JAXB knowing its runtime type.
-			return new JAXBElement(_AuthnContextDecl_QNAME, ikvm.@internal.ClassLiteral<object>.Value, (global::java.lang.Class)null, value);
+			return new JAXBElement(_AuthnContextDecl_QNAME, ikvm.@internal.ClassLiteral<object>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(344)]
@@ -449,7 +449,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createAuthenticatingAuthority(string value)
 		{
-			return new JAXBElement(_AuthenticatingAuthority_QNAME, ikvm.@internal.ClassLiteral<string>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_AuthenticatingAuthority_QNAME, ikvm.@internal.ClassLiteral<string>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(353)]
@@ -463,7 +463,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		{
 			// AttributeValue is also declared as Object, so strings, numbers or DOM content can
 			// all be wrapped here. An unknown runtime type fails only when it is marshalled.
-			return new JAXBElement(_AttributeValue_QNAME, ikvm.@internal.ClassLiteral<object>.Value, (global::java.lang.Class)null, value);
+			return new JAXBElement(_AttributeValue_QNAME, ikvm.@internal.ClassLiteral<object>.Value, null, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(362)]
@@ -476,7 +476,7 @@ namespace oasis.names.tc.saml._2_0.assertion
 		)]
 		public virtual JAXBElement createEncryptedAttribute(global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType value)
 		{
-			return new JAXBElement(_EncryptedAttribute_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, (global::java.lang.Class)null, (object)value);
+			return new JAXBElement(_EncryptedAttribute_QNAME, ikvm.@internal.ClassLiteral<global::oasis.names.tc.saml._2_0.assertion.EncryptedElementType>.Value, null, value);
 		}
 	}
 }

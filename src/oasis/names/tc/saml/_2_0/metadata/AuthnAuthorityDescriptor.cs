@@ -17,17 +17,17 @@ namespace oasis.names.tc.saml._2_0.metadata
 	})]
 	public class AuthnAuthorityDescriptor : global::oasis.names.tc.saml._2_0.metadata.RoleDescriptorType, global::java.io.Serializable.__Interface
 	{
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		// At least one AuthnQueryService element is required by the binding, but an empty list is
 		// not rejected here; unmarshalling validation decides that.
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Loasis/names/tc/saml/_2_0/metadata/EndpointType;>;")]
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"AuthnQueryService", "required", (object)true })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "AuthnQueryService", "required", true })]
 		protected internal global::java.util.List authnQueryServices;
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Loasis/names/tc/saml/_2_0/metadata/EndpointType;>;")]
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"AssertionIDRequestService" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "AssertionIDRequestService" })]
 		protected internal global::java.util.List assertionIDRequestServices;
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/String;>;")]
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"NameIDFormat" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "NameIDFormat" })]
 		[global::javax.xml.bind.annotation.XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal global::java.util.List nameIDFormats;
 		// Leaves all lists null; each getter creates its list on first call, so a never-touched
@@ -47,9 +47,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		{
 			// Lazy creation means this never returns null, even for an object built by
 			// deserialization.
-			if ((global::java.util.List)(object)this.authnQueryServices == null)
+			if (this.authnQueryServices == null)
 			{
-				this.authnQueryServices = (global::java.util.List)new global::java.util.ArrayList();
+				this.authnQueryServices = new global::java.util.ArrayList();
 			}
 			return this.authnQueryServices;
 		}
@@ -59,9 +59,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 69, 104, 139 })]
 		public virtual global::java.util.List getAssertionIDRequestServices()
 		{
-			if ((global::java.util.List)(object)this.assertionIDRequestServices == null)
+			if (this.assertionIDRequestServices == null)
 			{
-				this.assertionIDRequestServices = (global::java.util.List)new global::java.util.ArrayList();
+				this.assertionIDRequestServices = new global::java.util.ArrayList();
 			}
 			return this.assertionIDRequestServices;
 		}
@@ -73,9 +73,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 98, 104, 139 })]
 		public virtual global::java.util.List getNameIDFormats()
 		{
-			if ((global::java.util.List)(object)this.nameIDFormats == null)
+			if (this.nameIDFormats == null)
 			{
-				this.nameIDFormats = (global::java.util.List)new global::java.util.ArrayList();
+				this.nameIDFormats = new global::java.util.ArrayList();
 			}
 			return this.nameIDFormats;
 		}

@@ -17,25 +17,25 @@ namespace oasis.names.tc.saml._2_0.metadata
 	})]
 	public class ContactPerson : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
-		private const long serialVersionUID = (long)1L;
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"Extensions" })]
+		private const long serialVersionUID = 1L;
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Extensions" })]
 		protected internal global::oasis.names.tc.saml._2_0.metadata.Extensions extensions;
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"Company" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "Company" })]
 		protected internal global::System.String company;
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"GivenName" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "GivenName" })]
 		protected internal global::System.String givenName;
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"SurName" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "SurName" })]
 		protected internal global::System.String surName;
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/String;>;")]
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"EmailAddress" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "EmailAddress" })]
 		[global::javax.xml.bind.annotation.XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal global::java.util.List emailAddresses;
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Ljava/lang/String;>;")]
-		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", (object)"TelephoneNumber" })]
+		[global::javax.xml.bind.annotation.XmlElement(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlElement;", "name", "TelephoneNumber" })]
 		protected internal global::java.util.List telephoneNumbers;
 		// Required attribute; a null value here is not checked by this class and only fails when
 		// the binding validates.
-		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", (object)"contactType", "required", (object)true })]
+		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "contactType", "required", true })]
 		protected internal global::oasis.names.tc.saml._2_0.metadata.ContactTypeType contactType;
 		// Collects attributes not declared by the schema, keyed by qualified name, so they survive
 		// a read and write unchanged.
@@ -48,7 +48,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 15, 232, 84 })]
 		public ContactPerson()
 		{
-			this.otherAttributes = (global::java.util.Map)new global::java.util.HashMap();
+			this.otherAttributes = new global::java.util.HashMap();
 		}
 
 		public virtual global::oasis.names.tc.saml._2_0.metadata.Extensions getExtensions()
@@ -98,9 +98,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 93, 104, 139 })]
 		public virtual global::java.util.List getEmailAddresses()
 		{
-			if ((global::java.util.List)(object)this.emailAddresses == null)
+			if (this.emailAddresses == null)
 			{
-				this.emailAddresses = (global::java.util.List)new global::java.util.ArrayList();
+				this.emailAddresses = new global::java.util.ArrayList();
 			}
 			return this.emailAddresses;
 		}
@@ -112,9 +112,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 122, 104, 139 })]
 		public virtual global::java.util.List getTelephoneNumbers()
 		{
-			if ((global::java.util.List)(object)this.telephoneNumbers == null)
+			if (this.telephoneNumbers == null)
 			{
-				this.telephoneNumbers = (global::java.util.List)new global::java.util.ArrayList();
+				this.telephoneNumbers = new global::java.util.ArrayList();
 			}
 			return this.telephoneNumbers;
 		}

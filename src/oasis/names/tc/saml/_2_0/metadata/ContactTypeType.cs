@@ -11,7 +11,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 	[Serializable]
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Loasis/names/tc/saml/_2_0/metadata/ContactTypeType;>;")]
 	[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
-	[javax.xml.bind.annotation.XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", (object)"ContactTypeType" })]
+	[javax.xml.bind.annotation.XmlType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "ContactTypeType" })]
 	[javax.xml.bind.annotation.XmlEnum(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlEnum;" })]
 	public sealed class ContactTypeType : global::java.lang.Enum
 	{

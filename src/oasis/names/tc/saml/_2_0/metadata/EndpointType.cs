@@ -18,7 +18,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 	})]
 	public class EndpointType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
-		private const long serialVersionUID = (long)1L;
+		private const long serialVersionUID = 1L;
 		// Catches child elements of any name as DOM elements, so unknown extensions survive a read
 		// and write round trip.
 		[global::IKVM.Attributes.Signature("Ljava/util/List<Lorg/w3c/dom/Element;>;")]
@@ -26,14 +26,14 @@ namespace oasis.names.tc.saml._2_0.metadata
 		protected internal global::java.util.List anies;
 		// Binding and Location are both required by the binding; null is accepted by the setters
 		// and only caught at validation.
-		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", (object)"Binding", "required", (object)true })]
+		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Binding", "required", true })]
 		[global::javax.xml.bind.annotation.XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal global::System.String binding;
-		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", (object)"Location", "required", (object)true })]
+		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Location", "required", true })]
 		[global::javax.xml.bind.annotation.XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal global::System.String location;
 		// Optional; null means the attribute is omitted from the output.
-		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", (object)"ResponseLocation" })]
+		[global::javax.xml.bind.annotation.XmlAttribute(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "ResponseLocation" })]
 		[global::javax.xml.bind.annotation.XmlSchemaType(new object[] { (byte)64, "Ljavax/xml/bind/annotation/XmlSchemaType;", "name", "anyURI" })]
 		protected internal global::System.String responseLocation;
 		[global::IKVM.Attributes.Signature("Ljava/util/Map<Ljavax/xml/namespace/QName;Ljava/lang/String;>;")]
@@ -44,7 +44,7 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 10, 232, 80 })]
 		public EndpointType()
 		{
-			this.otherAttributes = (global::java.util.Map)new global::java.util.HashMap();
+			this.otherAttributes = new global::java.util.HashMap();
 		}
 
 		// Returns the live list, created on first call; edits change the output directly.
@@ -53,9 +53,9 @@ namespace oasis.names.tc.saml._2_0.metadata
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 52, 104, 139 })]
 		public virtual global::java.util.List getAnies()
 		{
-			if ((global::java.util.List)(object)this.anies == null)
+			if (this.anies == null)
 			{
-				this.anies = (global::java.util.List)new global::java.util.ArrayList();
+				this.anies = new global::java.util.ArrayList();
 			}
 			return this.anies;
 		}

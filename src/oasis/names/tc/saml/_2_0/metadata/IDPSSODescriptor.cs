@@ -12,7 +12,7 @@ namespace oasis.names.tc.saml._2_0.metadata{
 public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.__Interface{
 	// Kept at 1 so serialized instances stay compatible as long as the field layout does not
 	// change.
-	private const long serialVersionUID = (long)1L;
+	private const long serialVersionUID = 1L;
 	
 	// Required by the schema, but nothing here checks it: a document with no SingleSignOnService
 	// still unmarshals, leaving this null until the getter runs.
@@ -56,7 +56,7 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 	public virtual global::java.util.List getSingleSignOnServices(){
 		// Created lazily, so callers never get null and add entries straight to the live list;
 		// there is no setter, and JAXB fills this same field.
-		if((object)this.singleSignOnServices == null){
+		if(this.singleSignOnServices == null){
 			this.singleSignOnServices = new global::java.util.ArrayList();
 		}
 		return this.singleSignOnServices;
@@ -69,7 +69,7 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 139})]
 	public virtual global::java.util.List getNameIDMappingServices(){
 		// Same lazy rule: an absent element reads as an empty list that can be changed.
-		if((object)this.nameIDMappingServices == null){
+		if(this.nameIDMappingServices == null){
 			this.nameIDMappingServices = new global::java.util.ArrayList();
 		}
 		return this.nameIDMappingServices;
@@ -81,7 +81,7 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 111, 104, 
 139})]
 	public virtual global::java.util.List getAssertionIDRequestServices(){
-		if((object)this.assertionIDRequestServices == null){
+		if(this.assertionIDRequestServices == null){
 			this.assertionIDRequestServices = new global::java.util.ArrayList();
 		}
 		return this.assertionIDRequestServices;
@@ -94,7 +94,7 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 104, 139})]
 	public virtual global::java.util.List getAttributeProfiles(){
 		// Items are anyURI strings; their form is not checked here.
-		if((object)this.attributeProfiles == null){
+		if(this.attributeProfiles == null){
 			this.attributeProfiles = new global::java.util.ArrayList();
 		}
 		return this.attributeProfiles;
@@ -107,7 +107,7 @@ public class IDPSSODescriptor : SSODescriptorType, global::java.io.Serializable.
 104, 139})]
 	public virtual global::java.util.List getAttributes(){
 		// Elements come from the SAML assertion namespace, not the metadata namespace.
-		if((object)this.attributes == null){
+		if(this.attributes == null){
 			this.attributes = new global::java.util.ArrayList();
 		}
 		return this.attributes;

@@ -8,7 +8,7 @@ namespace oasis.names.tc.saml._2_0.metadata{
 [global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
 [global::System.Serializable]
 public class IndexedEndpointType : EndpointType, global::java.io.Serializable.__Interface{
-	private const long serialVersionUID = (long)1L;
+	private const long serialVersionUID = 1L;
 	
 	// Held in an int although the schema type is unsignedShort (0 to 65535); the setter does not
 	// check the range. A missing attribute leaves 0, so it cannot be told apart from index 0.

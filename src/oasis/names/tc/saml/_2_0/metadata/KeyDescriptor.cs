@@ -10,7 +10,7 @@ namespace oasis.names.tc.saml._2_0.metadata{
 [global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
 [global::System.Serializable]
 public class KeyDescriptor : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable{
-	private const long serialVersionUID = (long)1L;
+	private const long serialVersionUID = 1L;
 	
 	// Belongs to the XML Signature namespace; required, but it may still be null after
 	// unmarshalling if the element is missing.
@@ -48,7 +48,7 @@ public class KeyDescriptor : global::java.lang.Object, global::java.io.Serializa
 	public virtual global::java.util.List getEncryptionMethods(){
 		// Lazy creation, so an absent EncryptionMethod gives an empty list that can be changed,
 		// never null.
-		if((object)this.encryptionMethods == null){
+		if(this.encryptionMethods == null){
 			this.encryptionMethods = new global::java.util.ArrayList();
 		}
 		return this.encryptionMethods;

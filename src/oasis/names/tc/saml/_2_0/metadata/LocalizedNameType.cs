@@ -8,7 +8,7 @@ namespace oasis.names.tc.saml._2_0.metadata{
 [global::IKVM.Attributes.Implements(new string[]{"java.io.Serializable"})]
 [global::System.Serializable]
 public class LocalizedNameType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable{
-	private const long serialVersionUID = (long)1L;
+	private const long serialVersionUID = 1L;
 	
 	// The element's text content; propOrder names it because it is the only content.
 	[global::javax.xml.bind.annotation.XmlValue]
