@@ -448,7 +448,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
             // The third argument is null because Document is a global element with no enclosing
             // scope; the declared type passed here is what JAXB uses to decide whether an xsi:type
             // attribute is needed when the value is a subclass of DocumentType.
-            return new JAXBElement(ObjectFactory._Document_QNAME, ClassLiteral<DocumentType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._Document_QNAME, ClassLiteral<DocumentType>.Value, null, value);
         }
 
         [LineNumberTable(472)]
@@ -459,7 +459,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // OptionalInputs and OptionalOutputs both carry an AnyType, so the wrapper's name is
             // what places the content on the request side or the reply side.
-            return new JAXBElement(ObjectFactory._OptionalInputs_QNAME, ClassLiteral<AnyType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._OptionalInputs_QNAME, ClassLiteral<AnyType>.Value, null, value);
         }
 
         [LineNumberTable(481)]
@@ -470,7 +470,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // Kept apart from OptionalInputs by the element name only; the value type is
             // identical.
-            return new JAXBElement(ObjectFactory._OptionalOutputs_QNAME, ClassLiteral<AnyType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._OptionalOutputs_QNAME, ClassLiteral<AnyType>.Value, null, value);
         }
 
         [LineNumberTable(490)]
@@ -481,7 +481,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // ServicePolicy, AdditionalProfile and SignatureType carry plain strings with no
             // adapter, so whitespace in them is kept as written.
-            return new JAXBElement(ObjectFactory._ServicePolicy_QNAME, ClassLiteral<java.lang.String>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._ServicePolicy_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
         }
 
         // The collapsed-string adapter on this declaration makes JAXB trim leading and trailing
@@ -496,7 +496,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // The adapter applies only when JAXB processes the element; the string handed to this
             // method is stored in the wrapper as given.
-            return new JAXBElement(ObjectFactory._Language_QNAME, ClassLiteral<java.lang.String>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._Language_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
         }
 
         [LineNumberTable(509)]
@@ -505,7 +505,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         [Signature("(Ljava/lang/String;)Ljavax/xml/bind/JAXBElement<Ljava/lang/String;>;")]
         public virtual JAXBElement createAdditionalProfile(string value)
         {
-            return new JAXBElement(ObjectFactory._AdditionalProfile_QNAME, ClassLiteral<java.lang.String>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._AdditionalProfile_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
         }
 
         [LineNumberTable(518)]
@@ -517,7 +517,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
             // Schema reuses DocumentType, so the element name, not the value's class, is the only
             // thing that tells a Schema apart from a Document once marshalled; choosing the wrong
             // factory method silently changes which element is written.
-            return new JAXBElement(ObjectFactory._Schema_QNAME, ClassLiteral<DocumentType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._Schema_QNAME, ClassLiteral<DocumentType>.Value, null, value);
         }
 
         [LineNumberTable(527)]
@@ -529,7 +529,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
             // Response and VerifyResponse both wrap ResponseBaseType; when reading a reply, check
             // JAXBElement.getName against the expected QName rather than the value's class,
             // because both names unmarshal to the same type.
-            return new JAXBElement(ObjectFactory._Response_QNAME, ClassLiteral<ResponseBaseType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._Response_QNAME, ClassLiteral<ResponseBaseType>.Value, null, value);
         }
 
         [LineNumberTable(536)]
@@ -538,7 +538,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         [Signature("(Ljava/lang/String;)Ljavax/xml/bind/JAXBElement<Ljava/lang/String;>;")]
         public virtual JAXBElement createSignatureType(string value)
         {
-            return new JAXBElement(ObjectFactory._SignatureType_QNAME, ClassLiteral<java.lang.String>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._SignatureType_QNAME, ClassLiteral<java.lang.String>.Value, null, value);
         }
 
         [LineNumberTable(545)]
@@ -550,7 +550,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
             // AddTimestamp and ReturnTimestampedSignature share UpdateSignatureInstructionType;
             // the element name decides whether the service is asked to add a timestamp or to
             // return the timestamped signature.
-            return new JAXBElement(ObjectFactory._AddTimestamp_QNAME, ClassLiteral<UpdateSignatureInstructionType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._AddTimestamp_QNAME, ClassLiteral<UpdateSignatureInstructionType>.Value, null, value);
         }
 
         [LineNumberTable(554)]
@@ -560,7 +560,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         public virtual JAXBElement createVerifyResponse(ResponseBaseType value)
         {
             // Same value type as Response; only the QName distinguishes a verification reply.
-            return new JAXBElement(ObjectFactory._VerifyResponse_QNAME, ClassLiteral<ResponseBaseType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._VerifyResponse_QNAME, ClassLiteral<ResponseBaseType>.Value, null, value);
         }
 
         [LineNumberTable(563)]
@@ -623,7 +623,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // The value type comes from the SAML 1.0 assertion schema, so a context that marshals
             // this element must also know that package.
-            return new JAXBElement(ObjectFactory._SignerIdentity_QNAME, ClassLiteral<NameIdentifierType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._SignerIdentity_QNAME, ClassLiteral<NameIdentifierType>.Value, null, value);
         }
 
         [LineNumberTable(617)]
@@ -634,7 +634,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         {
             // UpdatedSignature and TimestampedSignature both hold UpdatedSignatureType and are
             // told apart by the element name alone.
-            return new JAXBElement(ObjectFactory._UpdatedSignature_QNAME, ClassLiteral<UpdatedSignatureType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._UpdatedSignature_QNAME, ClassLiteral<UpdatedSignatureType>.Value, null, value);
         }
 
         [LineNumberTable(626)]
@@ -644,7 +644,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         public virtual JAXBElement createReturnTimestampedSignature(UpdateSignatureInstructionType value)
         {
             // Same value type as AddTimestamp; only the QName differs.
-            return new JAXBElement(ObjectFactory._ReturnTimestampedSignature_QNAME, ClassLiteral<UpdateSignatureInstructionType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._ReturnTimestampedSignature_QNAME, ClassLiteral<UpdateSignatureInstructionType>.Value, null, value);
         }
 
         [LineNumberTable(635)]
@@ -654,7 +654,7 @@ namespace oasis.names.tc.dss._1_0.core.schema
         public virtual JAXBElement createTimestampedSignature(UpdatedSignatureType value)
         {
             // Same value type as UpdatedSignature; read getName to know which one arrived.
-            return new JAXBElement(ObjectFactory._TimestampedSignature_QNAME, ClassLiteral<UpdatedSignatureType>.Value, null, (object)value);
+            return new JAXBElement(ObjectFactory._TimestampedSignature_QNAME, ClassLiteral<UpdatedSignatureType>.Value, null, value);
         }
 
         // The static constructor builds every element name before any factory method runs, so each
